@@ -202,6 +202,7 @@ namespace FG_C2019
             // Timer3
             //
             this.Timer3.Tick += new System.EventHandler(this.Timer3_Tick);
+            this.Timer4.Tick += new System.EventHandler(this.Timer4_Tick);
             //
             // TimerCircle
             //
