@@ -1360,6 +1360,7 @@ namespace FG_C2019
         //
         private void Lb11_MouseUp(object sender, MouseEventArgs e)
         {
+            Panel1_MouseUp(sender, e);
         }
 
         /// <summary>
