@@ -31,10 +31,14 @@ namespace FG_C2019.Tests
         /// <summary>Raises an event of a control or timer the way the framework does.</summary>
         public static void Raise(object target, string onEvent, EventArgs e)
         {
-            Type type = target.GetType();
-            while (type.GetMethod(onEvent, Any, null, new[] { e.GetType() }, null) == null)
-                type = type.BaseType;
-            type.GetMethod(onEvent, Any, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+            target.GetType().GetMethod(onEvent, Any, null, new[] { e.GetType() }, null).Invoke(target, new object[] { e });
+        }
+
+        /// <summary>Raises the Tick of the named timer of owner, as the timer itself does.</summary>
+        public static void Tick(object owner, string timer, int times = 1)
+        {
+            for (int n = 0; n < times; n++)
+                Raise(Get<System.Windows.Forms.Timer>(owner, timer), "OnTick", EventArgs.Empty);
         }
 
         public static void MouseUp(Control target, MouseButtons button, int x = 10, int y = 10)
@@ -65,10 +69,18 @@ namespace FG_C2019.Tests
         }
 
         /// <summary>
-        /// Lets the clock tick end the shuffle at once, by dating its start five seconds back.
+        /// Lets each shuffle timer tick once, then lets the clock tick end the shuffle at once, by
+        /// dating its start five seconds back.
         /// </summary>
         public static void EndShuffle(FaceGame game)
         {
+            int ticked = 0;
+            foreach (string name in new[] { "Timer1", "Timer2", "Timer3", "Timer4" })
+            {
+                bool once = false;
+                Get<System.Windows.Forms.Timer>(game, name).Tick += (sender, e) => { if (!once) { once = true; ticked++; } };
+            }
+            Assert.True(Pump(() => ticked == 4, 2000));
             Set(game, "New_Game_BTime", DateTime.Now.AddSeconds(-5));
             Assert.True(Pump(() => !Get<bool>(game, "TimerFlag"), 2000));
         }
@@ -88,6 +100,12 @@ namespace FG_C2019.Tests
         {
             MouseUp(Tile(game, tile), MouseButtons.Left);
             MouseUp(game, MouseButtons.Left, x, y);
+        }
+
+        /// <summary>Moves a tile onto the board square whose corner is at square.</summary>
+        public static void Place(FaceGame game, int tile, Point square)
+        {
+            Move(game, tile, square.X + 48, square.Y + 48);
         }
 
         /// <summary>The home slots of layout 1, as Initial_Position sets them.</summary>

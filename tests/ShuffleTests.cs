@@ -1,5 +1,3 @@
-using System;
-using System.Windows.Forms;
 using Xunit;
 
 namespace FG_C2019.Tests
@@ -16,7 +14,7 @@ namespace FG_C2019.Tests
                     for (int side = 1; side <= 4; side++)
                         Drive.Edge(game, tile, side).Text = "";
 
-                Drive.Raise(Drive.Get<Timer>(game, "Timer4"), "OnTick", EventArgs.Empty);
+                Drive.Tick(game, "Timer4");
 
                 int[] g6 = Drive.Get<int[]>(game, "G6");
                 int[] g8 = Drive.Get<int[]>(game, "G8");
