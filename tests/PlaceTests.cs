@@ -44,7 +44,7 @@ namespace FG_C2019.Tests
                 Drive.MouseUp(game.CellLabel11, MouseButtons.Left);
                 Drive.MouseUp(game, MouseButtons.Left, 50, 120);
 
-                Assert.Equal(new Point(8, 80), Drive.Tile(game, 1).Location);
+                Assert.Equal(Square1, Drive.Tile(game, 1).Location);
             }
         }
 
