@@ -515,6 +515,12 @@ namespace FG_C2019
                         SubCondition(IndxS);
                     }
                 }
+                // A square that another tile holds is refused, and the picked-up tile stays put.
+                else if (VarX < 296 && Array.Exists(new[] { Panel1, Panel2, Panel3, Panel4, Panel5, Panel6, Panel7, Panel8, Panel9 }, P => P != vobject && P.Location == new Point(VarX, VarY)))
+                {
+                    SubCondition(IndxS);
+                    LSelect.Text = "Operation not available";
+                }
                 else if (VarX < 296)
                 {
                     vobject.SetBounds(VarX, VarY, 96, 96);

@@ -22,7 +22,7 @@ namespace FG_C2019.Tests
         }
 
         [Fact]
-        public void Tiles_whose_edges_match_stay_on_the_board()
+        public void Tiles_whose_edges_match_stay_on_the_board_and_a_held_square_is_refused()
         {
             using (FaceGame game = Drive.Start())
             {
@@ -32,6 +32,15 @@ namespace FG_C2019.Tests
 
                 Assert.Equal(Drive.Solution(1), Drive.Tile(game, 1).Location);
                 Assert.Equal(Drive.Solution(2), Drive.Tile(game, 2).Location);
+
+                // Tile 2 dropped on tile 1's square stays put, and neither square loses its edges.
+                string[,] a = Drive.Get<string[,]>(game, "A");
+                string[] before = { a[1, 1], a[1, 2], a[4, 1], a[4, 2], a[4, 3] };
+                Drive.Place(game, 2, Drive.Solution(1));
+
+                Assert.Equal(Drive.Solution(2), Drive.Tile(game, 2).Location);
+                Assert.Equal("Operation not available", game.LSelect.Text);
+                Assert.Equal(before, new[] { a[1, 1], a[1, 2], a[4, 1], a[4, 2], a[4, 3] });
             }
         }
 
