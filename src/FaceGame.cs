@@ -134,6 +134,7 @@ namespace FG_C2019
             {
                 ex = PictureBox1.CreateGraphics();
                 ex.Clear(System.Drawing.SystemColors.Control);
+                ex.Dispose();
                 LTImer.Visible = false;
                 LInterval.Visible = false;
                 Lwelcome.Text = " ";
@@ -1928,6 +1929,7 @@ namespace FG_C2019
             if (Convert.ToInt16(150 * vrnd0) > 255) v2 = 150; else v2 = Convert.ToInt16(150 * vrnd0);
             if (Convert.ToInt16(155 * vrnd0) > 255) v3 = 155; else v3 = Convert.ToInt16(155 * vrnd0);
             if (Convert.ToInt16(125 * vrnd0) > 255) v4 = 125; else v4 = Convert.ToInt16(125 * vrnd0);
+            P1.Dispose(); P2.Dispose(); P3.Dispose(); P4.Dispose();
             P1 = new Pen(Color.FromArgb(v1, v2, v3, v4), 3);
             P2 = new Pen(Color.FromArgb(v2, v3, v4, v1), 3);
             P3 = new Pen(Color.FromArgb(v3, v4, v1, v2), 3);
@@ -1946,6 +1948,8 @@ namespace FG_C2019
             ex.DrawEllipse(P2, 3 * K, 0, -2 * L, 2 * L);
             ex.DrawEllipse(P3, 0, 3 * Kk, 2 * L, -2 * L);
             ex.DrawEllipse(P4, 3 * K, 3 * Kk, -2 * L, -2 * L);
+            ex.Dispose();
+            P1.Dispose(); P2.Dispose(); P3.Dispose(); P4.Dispose();
 
         }
 
