@@ -99,11 +99,10 @@ namespace FG_C2019 {
             Vtime = DateTime.Now;
             Ltime1.Text = DateTime.Now.ToLongTimeString();
             if (Demo_Interval_Flag) {
-                // Seconds since the first move, from time of day only. A start of 10:00:05 and a
-                // now of 10:01:10 give 36070 − 36005 = 65.
+                // Whole seconds since the first move, across midnight too. A start of 10:00:05 and
+                // a now of 10:01:10 give 65.
                 Vinterval_demo = 
-                    (Vtime.Hour * 60 * 60 + Vtime.Minute * 60 + Vtime.Second) -
-                    (StartDemo_Date.Hour * 60 * 60 + StartDemo_Date.Minute * 60 + StartDemo_Date.Second);
+                    (long)(Vtime - StartDemo_Date).TotalSeconds;
                 LIntervalDemo.Text = Vinterval_demo.ToString() + " Sec";
             }
         }

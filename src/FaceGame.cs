@@ -1787,21 +1787,21 @@ namespace FG_C2019
         }
 
         /// <summary>
-        /// Runs continuously because it is enabled in the designer. Times are reduced to seconds
-        /// since midnight and subtracted. Example: a start at 10:00:00 and a tick at 10:00:05 give
-        /// temps 5, which is above 4, so shuffling stops.
+        /// Runs continuously because it is enabled in the designer. Whole seconds since the start
+        /// are counted, across midnight too. Example: a start at 10:00:00 and a tick at 10:00:05
+        /// give temps 5, which is above 4, so shuffling stops.
         /// </summary>
         private void Timer_clock_Tick(object sender, EventArgs e)
         {
             vtime = DateTime.Now;
             ltime1.Text = DateTime.Now.ToLongTimeString();
-            int inter = (vtime.Hour * 60 * 60 + vtime.Minute * 60 + vtime.Second) - (New_Game_interval.Hour * 60 * 60 + New_Game_interval.Minute * 60 + New_Game_interval.Second);
+            int inter = (int)(vtime - New_Game_interval).TotalSeconds;
             if (Flg_Time == true)
                 LInterval.Text = inter.ToString() + " Sec";
 
             if (TimerFlag == true)
             {
-                int temps = (vtime.Hour * 60 * 60 + vtime.Minute * 60 + vtime.Second) - (New_Game_BTime.Hour * 60 * 60 + New_Game_BTime.Minute * 60 + New_Game_BTime.Second);
+                int temps = (int)(vtime - New_Game_BTime).TotalSeconds;
                 if (temps > 4)
                     Stop_Load();
 
