@@ -1570,34 +1570,34 @@ namespace FG_C2019
             if (TimerFlag == true)
             {
                 ValNumb = r1.Next(100);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G7[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G7[1] = ValNumb / 9;
                 ValNumb = r2.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G7[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G7[2] = ValNumb / 9;
                 ValNumb = r3.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G7[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G7[3] = ValNumb / 9;
                 ValNumb = r4.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G7[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G7[4] = ValNumb / 9;
                 CellLabel71.Text = G7[1].ToString();
                 CellLabel72.Text = G7[2].ToString();
                 CellLabel73.Text = G7[3].ToString();
                 CellLabel74.Text = G7[4].ToString();
 
                 ValNumb = r6.Next(500);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G9[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G9[1] = ValNumb / 9;
                 ValNumb = r7.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G9[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G9[2] = ValNumb / 9;
                 ValNumb = r8.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G9[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G9[3] = ValNumb / 9;
                 ValNumb = r9.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G9[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G9[4] = ValNumb / 9;
                 CellLabel91.Text = G9[1].ToString();
                 CellLabel92.Text = G9[2].ToString();
                 CellLabel93.Text = G9[3].ToString();
@@ -1622,34 +1622,34 @@ namespace FG_C2019
             if (TimerFlag == true)
             {
                 ValNumb = r1.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G2[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G2[1] = ValNumb / 9;
                 ValNumb = r2.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G2[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G2[2] = ValNumb / 9;
                 ValNumb = r3.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G2[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G2[3] = ValNumb / 9;
                 ValNumb = r4.Next(500);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G2[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G2[4] = ValNumb / 9;
                 CellLabel21.Text = G2[1].ToString();
                 CellLabel22.Text = G2[2].ToString();
                 CellLabel23.Text = G2[3].ToString();
                 CellLabel24.Text = G2[4].ToString();
 
                 ValNumb = r9.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G4[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G4[1] = ValNumb / 9;
                 ValNumb = r6.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G4[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G4[2] = ValNumb / 9;
                 ValNumb = r7.Next(500);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G4[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G4[3] = ValNumb / 9;
                 ValNumb = r8.Next(100);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G4[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G4[4] = ValNumb / 9;
                 CellLabel41.Text = G4[1].ToString();
                 CellLabel42.Text = G4[2].ToString();
                 CellLabel43.Text = G4[3].ToString();
@@ -1675,34 +1675,34 @@ namespace FG_C2019
             if (TimerFlag == true)
             {
                 ValNumb = r1.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G6[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G6[1] = ValNumb / 9;
                 ValNumb = r2.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G6[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G6[2] = ValNumb / 9;
                 ValNumb = r3.Next(100);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G6[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G6[3] = ValNumb / 9;
                 ValNumb = r4.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G6[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G6[4] = ValNumb / 9;
                 CellLabel61.Text = G6[1].ToString();
                 CellLabel62.Text = G6[2].ToString();
                 CellLabel63.Text = G6[3].ToString();
                 CellLabel64.Text = G6[4].ToString();
 
                 ValNumb = r6.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G8[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G8[1] = ValNumb / 9;
                 ValNumb = r7.Next(500);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G8[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G8[2] = ValNumb / 9;
                 ValNumb = r8.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G8[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G8[3] = ValNumb / 9;
                 ValNumb = r9.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G8[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G8[4] = ValNumb / 9;
                 CellLabel81.Text = G8[1].ToString();
                 CellLabel82.Text = G8[2].ToString();
                 CellLabel83.Text = G8[3].ToString();
@@ -1734,51 +1734,51 @@ namespace FG_C2019
             if (TimerFlag == true)
             {
                 ValNumb = r1.Next(100);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G1[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G1[1] = ValNumb / 9;
                 ValNumb = r2.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G1[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G1[2] = ValNumb / 9;
                 ValNumb = r3.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G1[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G1[3] = ValNumb / 9;
                 ValNumb = r4.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G1[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G1[4] = ValNumb / 9;
                 CellLabel11.Text = G1[1].ToString();
                 CellLabel12.Text = G1[2].ToString();
                 CellLabel13.Text = G1[3].ToString();
                 CellLabel14.Text = G1[4].ToString();
 
                 ValNumb = r5.Next(500);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G3[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G3[1] = ValNumb / 9;
                 ValNumb = r6.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G3[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G3[2] = ValNumb / 9;
                 ValNumb = r7.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G3[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G3[3] = ValNumb / 9;
                 ValNumb = r8.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G3[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G3[4] = ValNumb / 9;
                 CellLabel31.Text = G3[1].ToString();
                 CellLabel32.Text = G3[2].ToString();
                 CellLabel33.Text = G3[3].ToString();
                 CellLabel34.Text = G3[4].ToString();
 
                 ValNumb = r9.Next(400);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G5[1] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G5[1] = ValNumb / 9;
                 ValNumb = rndBest.Next(300);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G5[2] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G5[2] = ValNumb / 9;
                 ValNumb = rnd1.Next(200);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G5[3] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G5[3] = ValNumb / 9;
                 ValNumb = rnd2.Next(100);
-                if (Convert.ToInt16(ValNumb / 9) > 0 && Convert.ToInt16(ValNumb / 9) < 10)
-                    G5[4] = Convert.ToInt16(ValNumb / 9);
+                if (ValNumb / 9 > 0 && ValNumb / 9 < 10)
+                    G5[4] = ValNumb / 9;
                 CellLabel51.Text = G5[1].ToString();
                 CellLabel52.Text = G5[2].ToString();
                 CellLabel53.Text = G5[3].ToString();
