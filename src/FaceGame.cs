@@ -1915,10 +1915,6 @@ namespace FG_C2019
         /// </summary>
         private void CircleDemo()
         {
-            Pen P1 = new Pen(Color.Black, 3);
-            Pen P2 = new Pen(Color.Azure, 3);
-            Pen P3 = new Pen(Color.Blue, 3);
-            Pen P4 = new Pen(Color.Red, 3);
             int v1;
             int v2;
             int v3;
@@ -1929,11 +1925,10 @@ namespace FG_C2019
             if (Convert.ToInt16(150 * vrnd0) > 255) v2 = 150; else v2 = Convert.ToInt16(150 * vrnd0);
             if (Convert.ToInt16(155 * vrnd0) > 255) v3 = 155; else v3 = Convert.ToInt16(155 * vrnd0);
             if (Convert.ToInt16(125 * vrnd0) > 255) v4 = 125; else v4 = Convert.ToInt16(125 * vrnd0);
-            P1.Dispose(); P2.Dispose(); P3.Dispose(); P4.Dispose();
-            P1 = new Pen(Color.FromArgb(v1, v2, v3, v4), 3);
-            P2 = new Pen(Color.FromArgb(v2, v3, v4, v1), 3);
-            P3 = new Pen(Color.FromArgb(v3, v4, v1, v2), 3);
-            P4 = new Pen(Color.FromArgb(v4, v1, v2, v3), 3);
+            Pen P1 = new Pen(Color.FromArgb(v1, v2, v3, v4), 3);
+            Pen P2 = new Pen(Color.FromArgb(v2, v3, v4, v1), 3);
+            Pen P3 = new Pen(Color.FromArgb(v3, v4, v1, v2), 3);
+            Pen P4 = new Pen(Color.FromArgb(v4, v1, v2, v3), 3);
             int K = PictureBox1.Width / 3;
             int Kk = PictureBox1.Height / 3;
 
