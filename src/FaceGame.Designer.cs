@@ -476,7 +476,7 @@ namespace FG_C2019
             this.CellLabel14.TabIndex = 3;
             this.CellLabel14.Text = "1";
             this.CellLabel14.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            this.CellLabel14.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Lb14_MouseUp_1);
+            this.CellLabel14.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Lb14_MouseUp);
             //
             // CellLabel12
             //

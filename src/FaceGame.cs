@@ -1384,7 +1384,7 @@ namespace FG_C2019
             Panel1_MouseUp(sender, e);
         }
 
-        private void Lb14_MouseUp_1(object sender, MouseEventArgs e)
+        private void Lb14_MouseUp(object sender, MouseEventArgs e)
         {
             Panel1_MouseUp(sender, e);
         }
