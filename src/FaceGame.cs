@@ -2118,23 +2118,22 @@ namespace FG_C2019
         /// <summary>
         /// A win means all nine panels stand at X 200 or less, which is only true on the board
         /// columns 8, 104 and 200. Home slots start at 320. Edge matching is not checked again
-        /// here, because mismatched drops were already sent home. The local Vcount hides the field
-        /// of the same name.
+        /// here, because mismatched drops were already sent home.
         /// </summary>
         private void FaceGame_test()
         {
-            int Vcount = 0;
-            if (Panel1.Location.X <= 200) Vcount++;
-            if (Panel2.Location.X <= 200) Vcount++;
-            if (Panel3.Location.X <= 200) Vcount++;
-            if (Panel4.Location.X <= 200) Vcount++;
-            if (Panel5.Location.X <= 200) Vcount++;
-            if (Panel6.Location.X <= 200) Vcount++;
-            if (Panel7.Location.X <= 200) Vcount++;
-            if (Panel8.Location.X <= 200) Vcount++;
-            if (Panel9.Location.X <= 200) Vcount++;
+            int OnBoard = 0;
+            if (Panel1.Location.X <= 200) OnBoard++;
+            if (Panel2.Location.X <= 200) OnBoard++;
+            if (Panel3.Location.X <= 200) OnBoard++;
+            if (Panel4.Location.X <= 200) OnBoard++;
+            if (Panel5.Location.X <= 200) OnBoard++;
+            if (Panel6.Location.X <= 200) OnBoard++;
+            if (Panel7.Location.X <= 200) OnBoard++;
+            if (Panel8.Location.X <= 200) OnBoard++;
+            if (Panel9.Location.X <= 200) OnBoard++;
 
-            if (Vcount == 9)
+            if (OnBoard == 9)
             {
                 Flg_Time = false;
                 GoodSub(true);
