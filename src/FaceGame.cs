@@ -1859,7 +1859,7 @@ namespace FG_C2019
         }
 
         /// <summary>
-        /// Ends the shuffle phase once four seconds have passed. The copies below make touching
+        /// Ends the shuffle phase once five seconds have passed. The copies below make touching
         /// edges equal for the layout 1 2 3 / 4 5 6 / 7 8 9. Example: tile 2's left label takes
         /// G1[4], the right edge of tile 1, and tile 4's top takes G1[3], the bottom of tile 1.
         /// Changing any single line here can make the puzzle unsolvable.
